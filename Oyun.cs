@@ -1,4 +1,3 @@
-// Plays one ball: a number is a physics step with that axis, a word an object hit.
 using System;
 using System.Reflection;
 using UnityEngine;

@@ -32,7 +32,7 @@ public class Kontrol : MonoBehaviour
     void OnCollisionEnter(Collision other)
     {
         string carpisma = other.gameObject.name;
-        if (carpisma.Equals("Bitis"))
+        if (carpisma.Equals("Bitis") && oyundevam)
         {
            oyuntamam = true; 
             
@@ -42,7 +42,7 @@ public class Kontrol : MonoBehaviour
         {
             // Only the object named "Plane" is harmless; any other contact ends the game as a
             // loss.
-            if (!carpisma.Equals("Plane"))
+            if (!carpisma.Equals("Plane") && !oyuntamam)
             {
                 oyundevam = false;
                 oyuntamam = false;
