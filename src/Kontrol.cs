@@ -40,7 +40,7 @@ public class Kontrol : MonoBehaviour
         }
         else
         {
-            // Only the object named "Plane" is harmless; any other contact ends the game as a
+            // Only the object named "Plane" is harmless; any other contact ends a running game as a
             // loss.
             if (!carpisma.Equals("Plane") && !oyuntamam)
             {
